@@ -1,0 +1,32 @@
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+using System;
+
+namespace Plugin.Extension.LogEventSinks {
+  public class IikoSink : ILogEventSink {
+    readonly IFormatProvider _formatProvider;
+
+    public IikoSink(IFormatProvider formatProvider) {
+      _formatProvider = formatProvider;
+    }
+
+    public void Emit(LogEvent logEvent) {
+      // A null format provider renders with the current culture.
+      var message = logEvent.RenderMessage(_formatProvider);
+
+      // Only Error maps to the host's Error; Information maps to Info; Verbose, Debug, Warning and
+      // Fatal all fall through to Warn.
+      if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null) {
+        PluginContext.Log.Error(message, logEvent.Exception);
+      } else if (logEvent.Level == LogEventLevel.Error) {
+        PluginContext.Log.Error(message);
+      } else if (logEvent.Level == LogEventLevel.Information) {
+        PluginContext.Log.Info(message);
+      } else {
+        PluginContext.Log.Warn(message);
+      }
+    }
+  }
+}
